@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -16,14 +17,14 @@ namespace MadnessCrashHandler
         private string errorMessage;
         private string logFilePath;
         private string quote;
-        private string path;
+        private string path = Environment.CurrentDirectory;
 
         public MadnessCrashHandler(string[] args)
         {
             InitializeComponent();
             arguments = args;
             // With fewer than four arguments the form shows only its designer defaults, and path
-            // stays null, so Restart builds a file name from null.
+            // stays the current folder, where Restart looks for the game.
             if (arguments == null || arguments.Length < 4) return;
 
             errorMessage = arguments[0];
@@ -35,11 +36,18 @@ namespace MadnessCrashHandler
             ErrorReason2.Text += errorMessage;
 
             // The log path is the game folder (fourth argument) joined with "/" and the second
-            // argument; a missing file throws here, before the window is shown.
-            readLogFile = new System.IO.StreamReader(path + "/" + logFilePath);
-            logFileShit = readLogFile.ReadToEnd();
-            CrashDump.Text += logFileShit.ToString();
-            readLogFile.Close();
+            // argument; a log that can't be read shows why in its place.
+            try
+            {
+                readLogFile = new System.IO.StreamReader(path + "/" + logFilePath);
+                logFileShit = readLogFile.ReadToEnd();
+                CrashDump.Text += logFileShit.ToString();
+                readLogFile.Close();
+            }
+            catch (Exception ex)
+            {
+                CrashDump.Text += ex.Message;
+            }
 
 
         }
@@ -58,7 +66,15 @@ namespace MadnessCrashHandler
             proc1.Arguments = anyCommand;
             Process process = new Process();
             process.StartInfo = proc1;
-            process.Start();
+            try
+            {
+                process.Start();
+            }
+            catch (Win32Exception ex)
+            {
+                MessageBox.Show(ex.Message, Text);
+                return;
+            }
             // Environment.Exit ends this process right after the game is started, skipping normal
             // form closing, unlike the Exit button.
             Environment.Exit(0);
