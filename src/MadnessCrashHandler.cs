@@ -39,9 +39,9 @@ namespace MadnessCrashHandler
             // argument; a log that can't be read shows why in its place.
             try
             {
-                readLogFile = new System.IO.StreamReader(path + "/" + logFilePath);
+                readLogFile = new StreamReader(path + "/" + logFilePath);
                 logFileShit = readLogFile.ReadToEnd();
-                CrashDump.Text += logFileShit.ToString();
+                CrashDump.Text += logFileShit;
                 readLogFile.Close();
             }
             catch (Exception ex)
