@@ -55,15 +55,13 @@ namespace MadnessCrashHandler
         private void Restartbutton_Click(object sender, EventArgs e)
         {
             var proc1 = new ProcessStartInfo();
-            string anyCommand;
             proc1.UseShellExecute = false;
             proc1.RedirectStandardOutput = true;
             proc1.CreateNoWindow = true;
 
             proc1.WorkingDirectory = path;
             proc1.FileName = path + "/MadnessEngine.exe";
-            anyCommand = "";
-            proc1.Arguments = anyCommand;
+            proc1.Arguments = "";
             Process process = new Process();
             process.StartInfo = proc1;
             try
